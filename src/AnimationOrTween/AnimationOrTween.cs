@@ -1,0 +1,22 @@
+namespace AnimationOrTween {
+	/// <summary>
+	/// Negative means reverse and positive means forward, here and in DisableCondition.
+	/// </summary>
+	public enum Direction {
+		Reverse = -1,
+		Toggle = 0,
+		Forward = 1,
+	}
+
+	public enum DisableCondition {
+		DisableAfterReverse = -1,
+		DoNotDisable = 0,
+		DisableAfterForward = 1,
+	}
+
+	public enum EnableCondition {
+		DoNothing = 0,
+		EnableThenPlay = 1,
+		IgnoreDisabledState = 2,
+	}
+}

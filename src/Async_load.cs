@@ -1,0 +1,30 @@
+using UnityEngine;
+using System.Collections;
+
+public class Async_load : MonoBehaviour {
+    private int pRounded;
+    public GUIStyle Main;
+    public GUIStyle BackGround;
+    public string level;
+    public int zaderjka;
+    // Use this for initialization
+    void Start () {
+        StartCoroutine("launchLevel");
+    }
+
+    IEnumerator launchLevel() {
+        // Loading starts only after zaderjka seconds.
+        yield return new WaitForSeconds(zaderjka);
+        AsyncOperation async = Application.LoadLevelAsync(level);
+        
+        while(!async.isDone) {
+            float p = async.progress * 100f;
+            // Progress 0.456 gives 45.6, which rounds to 46.
+            pRounded = Mathf.RoundToInt(p);
+            string perc = pRounded.ToString();        
+            gameObject.GetComponent<UISlider>().value = pRounded;
+            // Yields once per frame so progress is read again each frame until loading finishes.
+            yield return true;
+            }
+        }
+}
