@@ -24,13 +24,6 @@ public class soldier : MonoBehaviour {
 	}
 
 	void Update () {
-		if (Vector3.Distance(transform.position, target.transform.position) < seeDistance)
-		{
-			nav.SetDestination(target.transform.position);
-		}
-
-		// Runs after the chase step, so outside attack range the destination ends up as point1 in
-		// the same frame.
 		if (Vector3.Distance(transform.position, target.transform.position) < attackDistance)
 		{
 			walk = false;
@@ -67,6 +60,12 @@ public class soldier : MonoBehaviour {
 			} else {
 				nav.SetDestination(point2.transform.position);
 			}
+		}
+
+		// Runs after the patrol steps, so a zombie in sight wins over the patrol point.
+		if (Vector3.Distance(transform.position, target.transform.position) < seeDistance)
+		{
+			nav.SetDestination(target.transform.position);
 		}
 	}
 
