@@ -34,7 +34,9 @@ public static class Scenes {
 	}
 
 	static AudioClip[] Sounds () {
-		return new AudioClip[] { new AudioClip(), new AudioClip() };
+		AudioClip blank = new AudioClip();
+		blank.name = "blank";
+		return new AudioClip[] { blank, blank };
 	}
 
 	static void Menu () {

@@ -54,16 +54,19 @@ public class LevelTests : SceneTest {
 	}
 
 	[Theory]
-	[InlineData("M87T", "8 | 20")]
-	[InlineData("M79", "10")]
-	[InlineData("Blaser R93", "5 | 0")]
-	public void AmmoBoxFollowsTheGunType (string weapon, string box) {
+	[InlineData("M87T", "M87T", "8 | 20")]
+	[InlineData("M79", "M79", "10")]
+	[InlineData("Blaser R93", "Blazer", "5 | 0")]
+	public void AmmoBoxFollowsTheGunTypeAndTheIconTheName (string weapon, string icon, string box) {
 		PlayerPrefs.SetInt("m87t_ammo", 20);
 		PlayerPrefs.SetInt("m79_ammo", 10);
 		Load(2);
 		Do("select " + weapon);
 		Engine.Run(0.5f);
 		Assert.Equal(box, Engine.boxes[0].Value);
+		foreach (GUITexture texture in Object.FindObjectsOfType(typeof(GUITexture))) {
+			Assert.Equal(texture.name == icon ? Color.red : Color.white, texture.color);
+		}
 	}
 
 	[Fact]
