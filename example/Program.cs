@@ -96,6 +96,10 @@ public static class Program {
 					parts.Add("icon " + ((GUITexture)c).color);
 				} else if (c is Collider) {
 					parts.Add("collider " + (((Collider)c).enabled ? "on" : "off"));
+				} else if (c is Rigidbody) {
+					parts.Add("velocity " + ((Rigidbody)c).velocity);
+				} else if (c is ParticleEmitter) {
+					parts.Add("emit " + (((ParticleEmitter)c).emit ? "on" : "off"));
 				} else if (c.GetType().Namespace != "UnityEngine") {
 					parts.Add(c.GetType().Name + " " + Fields(c, c.GetType()));
 				}

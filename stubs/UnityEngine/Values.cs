@@ -79,7 +79,7 @@ namespace UnityEngine {
 	}
 
 	public static class Mathf {
-		public static float Clamp (float value, float min, float max) {
+		internal static float Clamp (float value, float min, float max) {
 			return value < min ? min : (value > max ? max : value);
 		}
 
