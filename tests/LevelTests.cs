@@ -127,7 +127,7 @@ public class LevelTests : SceneTest {
 	}
 
 	[Fact]
-	public void SoldierChasesAndShootsTheZombieThenIgnoresItAtZero () {
+	public void SoldierChasesAndShootsTheZombieIgnoresItAtZeroThenPatrols () {
 		Load(2);
 		Engine.Run(1f);
 		Soldier_controller soldier = Get<Soldier_controller>("Soldier");
@@ -144,6 +144,11 @@ public class LevelTests : SceneTest {
 		Assert.Equal(0f, zombie.hp);
 		Engine.Run(1f);
 		Assert.Equal(0f, zombie.hp);
+		// Once the body is removed there is no zombie left, and the soldier patrols.
+		float before = Vector3.Distance(At("Soldier"), At("Soldier_point2"));
+		Engine.Run(3f);
+		Assert.Null(Find("Zombie"));
+		Assert.True(Vector3.Distance(At("Soldier"), At("Soldier_point2")) < before - 1f);
 	}
 
 	[Fact]
