@@ -196,7 +196,7 @@ public class MenuTests : SceneTest {
 	}
 
 	[Fact]
-	public void LoadButtonLoadsTheLoadingScreenWhichLoadsTheLevel () {
+	public void LoadButtonLoadsTheSceneOfItsIndex () {
 		Load(0);
 		Do("Play Load");
 		Assert.Contains("LoadLevel: loading", printed.ToString());

@@ -173,14 +173,6 @@ namespace UnityEngine {
 			get { return GetComponent<AudioSource>(); }
 		}
 
-		public Renderer renderer {
-			get { return GetComponent<Renderer>(); }
-		}
-
-		public Collider collider {
-			get { return GetComponent<Collider>(); }
-		}
-
 		public ParticleEmitter particleEmitter {
 			get { return GetComponent<ParticleEmitter>(); }
 		}
