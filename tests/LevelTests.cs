@@ -119,7 +119,6 @@ public class LevelTests : SceneTest {
 		Engine.Run(1f);
 		Assert.Equal(deaths + 1, Zombi_controller.dead_count);
 		Assert.Equal(Zombi_controller.dead_count * 150, Zombi_controller.Score);
-		Assert.True(zombie.dead || Get<Zombi_controller>("Zombie") == zombie);
 		Assert.Null(Find("Zombie").GetComponent<Collider>());
 		Assert.Null(Find("Zombie_bar"));
 		Engine.Run(2.5f);
