@@ -153,28 +153,26 @@ public static class Scenes {
 		joystick.AddComponent<EasyJoystick>();
 		joystick.AddComponent<Speed_control>();
 
-		// Patrol points sit off the walkers' height, since the scripts take an equal x or y as
-		// arrival.
 		GameObject zombie = Walker("Zombie", 60f, 0f);
 		zombie.tag = "Zombi";
 		Zombi_controller z = zombie.AddComponent<Zombi_controller>();
 		z.h_bar = Bar("Zombie_bar");
 		z.Eda = Make("Zombie_food", 60f, 0f, 1.5f);
-		z.point1 = Make("Zombie_point1", 50f, 1f, 10f).transform;
-		z.point2 = Make("Zombie_point2", 70f, -1f, 10f).transform;
+		z.point1 = Make("Zombie_point1", 50f, 0f, 10f).transform;
+		z.point2 = Make("Zombie_point2", 70f, 0f, 10f).transform;
 		z.walk_sound = z.run_sound = z.attack_sound = z.eat_sound = Sounds();
 
 		Soldier_controller s = Walker("Soldier", 60f, 40f).AddComponent<Soldier_controller>();
 		s.h_bar = Bar("Soldier_bar");
 		s.Eda = Make("Soldier_food", 60f, 0f, 41.5f);
 		s.Flash_light = Inactive(new GameObject("Flash_light"));
-		s.point1 = Make("Soldier_point1", 50f, 1f, 50f).transform;
-		s.point2 = Make("Soldier_point2", 70f, -1f, 50f).transform;
+		s.point1 = Make("Soldier_point1", 50f, 0f, 50f).transform;
+		s.point2 = Make("Soldier_point2", 70f, 0f, 50f).transform;
 		s.walk_sound = s.run_sound = s.attack_sound = s.eat_sound = Sounds();
 
 		soldier patrol = Walker("Patrol", -60f, 0f).AddComponent<soldier>();
-		patrol.point1 = Make("Patrol_point1", -70f, 1f, 0f);
-		patrol.point2 = Make("Patrol_point2", -50f, -1f, 0f);
+		patrol.point1 = Make("Patrol_point1", -70f, 0f, 0f);
+		patrol.point2 = Make("Patrol_point2", -50f, 0f, 0f);
 
 		Walker("Zombie_hp", 0f, -60f).AddComponent<Zombi_hp>().h_bar = Bar("Zombie_hp_bar");
 

@@ -104,6 +104,12 @@ public class AmmoDisplay : MonoBehaviour {
 			}
 		}
 
+        // With the selection cleared the icons keep their last colours, as the counter does.
+        if (!currentWeapon)
+        {
+			return;
+		}
+
         // This relies on Unity's "name (Type)" text for a component, so each object name must
         // match exactly, including the double space in the Blaser name.
         if (currentWeapon.ToString() == "BallisticKnife (WeaponScript)")

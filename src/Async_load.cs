@@ -22,7 +22,7 @@ public class Async_load : MonoBehaviour {
             // Progress 0.456 gives 45.6, which rounds to 46.
             pRounded = Mathf.RoundToInt(p);
             string perc = pRounded.ToString();        
-            gameObject.GetComponent<UISlider>().value = pRounded;
+            gameObject.GetComponent<UISlider>().value = pRounded / 100f;
             // Yields once per frame so progress is read again each frame until loading finishes.
             yield return true;
             }

@@ -65,9 +65,9 @@ public class Close : MonoBehaviour {
 		{
 			AdMobUnityPlugin.Get_Money("ca-app-pub-0000000000000000/0000000000");
 
+			PlayerPrefs.SetInt("summa", PlayerPrefs.GetInt("summa") + 1000);
 					if (summa_bar)
 			{
-				PlayerPrefs.SetInt("summa", PlayerPrefs.GetInt("summa") + 1000);
 				summa_bar.GetComponent<UILabel>().text = PlayerPrefs.GetInt("summa").ToString();
 			}
 		}

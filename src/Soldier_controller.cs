@@ -69,11 +69,10 @@ void ApplyDamage (float damage)
 		if(eat && !audio.isPlaying){audio.clip=eat_sound[Random.Range(0,eat_sound.Length)];audio.Play();}
 		if(!target)
 		{
-		// Exact float equality on x or y; the arrival check only fires if the agent lands
-		// precisely on one coordinate of the point.
-		if(this.transform.position.x==point1 .transform.position.x||this.transform.position.y==point1.transform.position.y)
+		// Arrival is within 1 unit of the point being walked to, so it fires once a visit.
+		if(tut&&Vector3.Distance(this.transform.position, point1.transform.position)<1f)
 		{tut=false;walk=false;nav.speed=0;turn=true;StartCoroutine(Stop());}
-		if(this.transform.position.x==point2 .transform.position.x||this.transform.position.y==point2.transform.position.y)
+		if(!tut&&Vector3.Distance(this.transform.position, point2.transform.position)<1f)
 		{tut=true;walk=false;nav.speed=0;turn=true;StartCoroutine(Stop());}
 		if(tut)
 		{nav.SetDestination(point1.transform.position);}
@@ -82,9 +81,8 @@ void ApplyDamage (float damage)
 		}
 		if(target)
 		{
-		// A zombie whose hp is exactly 0 is ignored, but one pushed below 0 still passes this
-		// check.
-		if(Vector3.Distance(transform.position, target.transform.position)<seeDistance && target.GetComponent<Zombi_controller>().hp!=0)
+		// A zombie below 1 hp counts as dead and is ignored.
+		if(Vector3.Distance(transform.position, target.transform.position)<seeDistance && target.GetComponent<Zombi_controller>().hp>=1)
 			{
 			
 			if(nav.enabled)
@@ -124,9 +122,9 @@ void ApplyDamage (float damage)
 			else{if(nav.enabled && !eat||target==null)
 						{
 						run=false;walk=true;
-						if(this.transform.position.x==point1 .transform.position.x||this.transform.position.y==point1.transform.position.y)
+						if(tut&&Vector3.Distance(this.transform.position, point1.transform.position)<1f)
 						{tut=false;walk=false;nav.speed=0;turn=true;StartCoroutine(Stop());}
-						if(this.transform.position.x==point2 .transform.position.x||this.transform.position.y==point2.transform.position.y)
+						if(!tut&&Vector3.Distance(this.transform.position, point2.transform.position)<1f)
 						{tut=true;walk=false;nav.speed=0;turn=true;StartCoroutine(Stop());}
 						if(tut)
 						{nav.SetDestination(point1.transform.position);}

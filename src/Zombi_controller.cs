@@ -62,10 +62,10 @@ public string Tag="Player";
 		{ attack=false;walk = true;run=false;nav.enabled=true;nav.speed=0.3f;nav.SetDestination(point2.transform.position);}
 		if(!target)
 			{
-			if(this.transform.position.x==point1 .transform.position.x||this.transform.position.y==point1 .transform.position.y)
+			if(Vector3.Distance(this.transform.position, point1.transform.position)<1f)
 			{tut=false;nav.speed=0.3f;}
 			
-			if(this.transform.position.x==point2 .transform.position.x||this.transform.position.y==point2 .transform.position.y)
+			if(Vector3.Distance(this.transform.position, point2.transform.position)<1f)
 			{tut=true;nav.speed=0.3f;}
 			
 			if(tut)
@@ -114,10 +114,10 @@ public string Tag="Player";
 					}
 			else{if(nav.enabled && !eat)
 						{run=false;walk=true;nav.speed=0.4f;
-						if(this.transform.position.x==point1 .transform.position.x||this.transform.position.y==point1 .transform.position.y)
+						if(Vector3.Distance(this.transform.position, point1.transform.position)<1f)
 						{tut=false;}
 						
-						if(this.transform.position.x==point2 .transform.position.x||this.transform.position.y==point2 .transform.position.y)
+						if(Vector3.Distance(this.transform.position, point2.transform.position)<1f)
 						{tut=true;}
 						
 						if(tut)

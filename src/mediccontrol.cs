@@ -13,8 +13,8 @@ public class mediccontrol : MonoBehaviour {
 	}
 
 	void Update () {
-		// Only x is compared. The medic is removed once its x equals the blood mark's x.
-		if(gameObject.transform.position.x == target.transform.position.x){
+		// The medic is removed once it is within 1 unit of the blood mark.
+		if(Vector3.Distance(gameObject.transform.position, target.transform.position) < 1f){
 		
 		Destroy (gameObject);
 		}

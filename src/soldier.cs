@@ -32,21 +32,24 @@ public class soldier : MonoBehaviour {
 		}
 		else
 		{
+			// Speed 0 outside attack range is the pause at a patrol point, which Stop ends.
+			if (attack || nav.speed > 0) {
+				walk = true;
+				nav.speed = 2.5f;
+			}
 			attack = false;
-			walk = true;
-			nav.speed = 2.5f;
 			nav.SetDestination(point1.transform.position);
 		}
 
 		if (walk) {
-			if (transform.position.x == point1.transform.position.x || transform.position.y == point1.transform.position.y) {
+			if (tut && Vector3.Distance(transform.position, point1.transform.position) < 1f) {
 				tut = false;
 				nav.speed = 0;
 				walk = false ;
 				turn = true;
 				StartCoroutine(Stop());
 			}
-			if (transform.position.x == point2.transform.position.x || transform.position.y == point2.transform.position.y) {
+			if (!tut && Vector3.Distance(transform.position, point2.transform.position) < 1f) {
 				tut = true;
 				nav.speed = 0;
 				walk = false ;

@@ -51,6 +51,12 @@ public class LevelTests : SceneTest {
 		Assert.Equal("7 | 200", Engine.boxes[0].Value);
 		Assert.Equal(Color.white, Get<GUITexture>("Noj").color);
 		Assert.Equal(Color.red, Get<GUITexture>("Desert_deagle").color);
+		// With the selection cleared the box and the icons keep the last weapon.
+		Get<WeaponManager>("Player").SelectedWeapon = null;
+		Engine.Run(0.5f);
+		Assert.Equal("7 | 200", Engine.boxes[0].Value);
+		Assert.Equal(Color.red, Get<GUITexture>("Desert_deagle").color);
+		Assert.DoesNotContain("Exception", printed.ToString());
 	}
 
 	[Theory]
@@ -94,15 +100,13 @@ public class LevelTests : SceneTest {
 	public void ZombieWithNoPlayerPatrolsBetweenItsPoints () {
 		Load(2);
 		Object.Destroy(Find("Player"));
-		Place("Zombie", 69.8f, -0.9f, 10f);
-		bool reached = false;
-		for (int i = 0; i < 120; i++) {
-			Engine.Frame();
-			reached |= At("Zombie").Equals(At("Zombie_point2"));
-		}
-		// At point2 it turns back toward point1.
-		Assert.True(reached);
-		Assert.True(At("Zombie").x < 69.9f);
+		// Near point1 it heads for point2, near point2 back for point1.
+		Place("Zombie", 50.5f, 0f, 10f);
+		Engine.Run(2f);
+		Assert.True(At("Zombie").x > 50.5f);
+		Place("Zombie", 69.5f, 0f, 10f);
+		Engine.Run(2f);
+		Assert.True(At("Zombie").x < 69.5f);
 	}
 
 	[Fact]
@@ -148,6 +152,15 @@ public class LevelTests : SceneTest {
 		Engine.Run(3f);
 		Assert.Null(Find("Zombie"));
 		Assert.True(Vector3.Distance(At("Soldier"), At("Soldier_point2")) < before - 1f);
+		// At point2 it pauses, then walks back toward point1.
+		for (int i = 0; i < 1200 && Vector3.Distance(At("Soldier"), At("Soldier_point2")) >= 1f; i++) {
+			Engine.Frame();
+		}
+		Vector3 arrived = At("Soldier");
+		Engine.Run(1f);
+		Assert.Equal(arrived, At("Soldier"));
+		Engine.Run(3f);
+		Assert.True(At("Soldier").x < arrived.x - 1f);
 	}
 
 	[Fact]
@@ -164,13 +177,21 @@ public class LevelTests : SceneTest {
 	}
 
 	[Fact]
-	public void PatrolSoldierPatrolsThenChasesAndStopsInRange () {
+	public void PatrolSoldierPatrolsPausingAtEachPointThenChasesAndStopsInRange () {
 		Load(2);
 		Engine.Run(1f);
 		soldier patrol = Get<soldier>("Patrol");
 		float x = At("Patrol").x;
 		Assert.True(x > -60f);
-		Do("put Zombie -75 0 0");
+		// At point2 it pauses, then walks back toward point1.
+		Engine.Run(4f);
+		x = At("Patrol").x;
+		Assert.True(x > -51f);
+		Assert.False(patrol.walk);
+		Engine.Run(3f);
+		Assert.True(At("Patrol").x < x - 1f);
+		x = At("Patrol").x;
+		Do("put Zombie -70 0 0");
 		Engine.Run(1f);
 		Assert.True(At("Patrol").x < x - 1f);
 		Assert.False(patrol.attack);
@@ -224,9 +245,11 @@ public class LevelTests : SceneTest {
 
 	[Fact]
 	public void MedicWalksToTheBloodMarkAndIsRemoved () {
-		Load(2);
+		Engine.LoadScene(2);
+		// In line with the mark, so sharing its x is not arriving.
+		Place("Medic", -25f, 0f, 25f);
 		Engine.Run(0.5f);
-		Assert.True(At("Medic").x > -30f);
+		Assert.True(At("Medic").z > 25f);
 		Engine.Run(1.5f);
 		Assert.Null(Find("Medic"));
 	}

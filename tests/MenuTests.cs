@@ -215,8 +215,9 @@ public class MenuTests : SceneTest {
 			Engine.Frame();
 		}
 		Assert.Contains("LoadLevel: level", printed.ToString());
-		Assert.Contains(25f, shown);
-		Assert.Contains(50f, shown);
-		Assert.Contains(75f, shown);
+		// The slider runs from 0 to 1.
+		Assert.Contains(0.25f, shown);
+		Assert.Contains(0.5f, shown);
+		Assert.Contains(0.75f, shown);
 	}
 }
