@@ -18,10 +18,8 @@ public class Async_load : MonoBehaviour {
         AsyncOperation async = Application.LoadLevelAsync(level);
         
         while(!async.isDone) {
-            float p = async.progress * 100f;
             // Progress 0.456 gives 45.6, which rounds to 46.
-            pRounded = Mathf.RoundToInt(p);
-            string perc = pRounded.ToString();        
+            pRounded = Mathf.RoundToInt(async.progress * 100f);
             gameObject.GetComponent<UISlider>().value = pRounded / 100f;
             // Yields once per frame so progress is read again each frame until loading finishes.
             yield return true;

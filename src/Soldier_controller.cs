@@ -157,7 +157,7 @@ void FixedUpdate ()
   nav.enabled=false;   
   
   // Random.Range(0,2) with ints returns 0 or 1, picking one of two death animations evenly.
-  int d = Random.Range(0,2);if(d==1){dead=true;}else{dead2=true;}
+  if(Random.Range(0,2)==1){dead=true;}else{dead2=true;}
 
 Destroy(h_bar);
 

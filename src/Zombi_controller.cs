@@ -149,7 +149,7 @@ void FixedUpdate ()
   nav.enabled=false;   Destroy(gameObject.collider);dead_count+=1;
  // Example: the third kill gives Score 3 * 150 = 450.
  Score = dead_count * 150; 
-  int d = Random.Range(0,2);if(d==1){dead=true;}else{dead2=true;}
+  if(Random.Range(0,2)==1){dead=true;}else{dead2=true;}
 
 			Destroy(h_bar);
 

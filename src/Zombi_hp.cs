@@ -49,7 +49,7 @@ public float offset;
   // Only zeroes speed rather than disabling the agent.
   nav.speed=0;   
   
-  int d = Random.Range(0,2);if(d==1){dead=true;}else{dead2=true;}
+  if(Random.Range(0,2)==1){dead=true;}else{dead2=true;}
 
 Destroy(h_bar);
 
