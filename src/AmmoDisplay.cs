@@ -22,11 +22,11 @@ public class AmmoDisplay : MonoBehaviour {
 	private WeaponScript weaponscript;
 	private WeaponManager weaponManager;
 	private WeaponScript currentWeapon;
-	float color;
+	float alpha;
 	
 	void Awake () {
 		weaponManager = gameObject.GetComponent<WeaponManager>();
-		Object[] guiPortraits = FindObjectsOfType( typeof( GUITexture ) ) as GUITexture[];
+		Object[] guiPortraits = FindObjectsOfType( typeof( GUITexture ) );
 		foreach ( GUITexture guiPortrait in guiPortraits ) {
 			// Icons are found by exact object name; an icon that is not in the scene leaves its
 			// field null.
@@ -97,8 +97,8 @@ public class AmmoDisplay : MonoBehaviour {
 			// The highlight switches only after the shared alpha fades below 0.32. At 60 fps each
 			// step closes about a third of the gap, so falling from 0.9 takes about 9 frames (0.15
 			// s).
-			color = Mathf.Lerp(color,0.3f,Time.deltaTime*20f);
-            if (color < 0.32f)
+			alpha = Mathf.Lerp(alpha,0.3f,Time.deltaTime*20f);
+            if (alpha < 0.32f)
             {
 				currentWeapon = weaponManager.SelectedWeapon;
 			}
@@ -236,8 +236,8 @@ public class AmmoDisplay : MonoBehaviour {
                 {
 					// Raises the same alpha that Update lowers during a switch, so the two fades
 					// share one value.
-					color = Mathf.Lerp(color, 0.9f, Time.deltaTime * 20f);
-					GUI.color = new Color(1f, 1f, 1f, color);
+					alpha = Mathf.Lerp(alpha, 0.9f, Time.deltaTime * 20f);
+					GUI.color = new Color(1f, 1f, 1f, alpha);
                 }
                 else
                 {
