@@ -65,7 +65,7 @@ public class AmmoDisplay : MonoBehaviour {
         // showing it.
         if (weaponManager.SelectedWeapon)
         {
-			weaponscript = weaponManager.SelectedWeapon.GetComponent<WeaponScript>();
+			weaponscript = weaponManager.SelectedWeapon;
 		}
 
         if (!weaponscript)

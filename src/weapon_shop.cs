@@ -17,16 +17,16 @@ public class weapon_shop : MonoBehaviour {
 	void Start () {
 
 		// Ammo is restored for every slot, owned or not.
-		mp5.GetComponent<WeaponScript> ().machineGun.clips = PlayerPrefs.GetInt("mp5_ammo");
-		deagle.GetComponent<WeaponScript> ().machineGun.clips = PlayerPrefs.GetInt("deagle_ammo");
+		mp5.machineGun.clips = PlayerPrefs.GetInt("mp5_ammo");
+		deagle.machineGun.clips = PlayerPrefs.GetInt("deagle_ammo");
 		// The field depends on the weapon type: shotguns use ShotGun clips, launchers and grenades
 		// use ammoCount.
-		m87t.GetComponent<WeaponScript> ().ShotGun.clips = PlayerPrefs.GetInt("m87t_ammo");
-		m79.GetComponent<WeaponScript> ().grenadeLauncher.ammoCount = PlayerPrefs.GetInt("m79_ammo");
-		RPG.GetComponent<WeaponScript> ().grenadeLauncher.ammoCount = PlayerPrefs.GetInt("RPG_ammo");
-		grenade.GetComponent<WeaponScript> ().grenadeLauncher.ammoCount = PlayerPrefs.GetInt("grenade_ammo");
-		stw25.GetComponent<WeaponScript> ().machineGun.clips = PlayerPrefs.GetInt("stw25_ammo");
-		blazer.GetComponent<WeaponScript> ().machineGun.clips = PlayerPrefs.GetInt("blazer_ammo");
+		m87t.ShotGun.clips = PlayerPrefs.GetInt("m87t_ammo");
+		m79.grenadeLauncher.ammoCount = PlayerPrefs.GetInt("m79_ammo");
+		RPG.grenadeLauncher.ammoCount = PlayerPrefs.GetInt("RPG_ammo");
+		grenade.grenadeLauncher.ammoCount = PlayerPrefs.GetInt("grenade_ammo");
+		stw25.machineGun.clips = PlayerPrefs.GetInt("stw25_ammo");
+		blazer.machineGun.clips = PlayerPrefs.GetInt("blazer_ammo");
 
 		// A weapon is added only when its saved flag is exactly 1. The list order follows these
 		// checks.
