@@ -60,11 +60,7 @@ namespace UnityEngine {
 					}
 				}
 			}
-			Object[] result = (Object[])Array.CreateInstance(type, found.Count);
-			for (int i = 0; i < found.Count; i++) {
-				result[i] = found[i];
-			}
-			return result;
+			return found.ToArray();
 		}
 	}
 
